@@ -115,7 +115,7 @@ namespace Welririx.GIS
 			/// </summary>
 			public override string SystemLicense
 			{
-				get { return MIRADDRESSBase.SystemLicense;}
+				get { return "";}
 			}
 			
 			/// <summary>

@@ -11,7 +11,6 @@
 
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;

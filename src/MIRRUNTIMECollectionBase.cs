@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data.QueryBuilder;
 using Welririx.Core.SystemTools;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
