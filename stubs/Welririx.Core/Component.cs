@@ -296,15 +296,18 @@ namespace Welririx.Core.Business
 					if (skip)
 						continue;
 					columns.Add(column.Name);
-					parameters.Add("@p" + parameters.Count);
-					command.Parameters.AddWithValue(parameters[parameters.Count - 1], IsEmptyValue(value) ? DBNull.Value : value);
+					parameters.Add(Parameter(command, IsEmptyValue(value) ? DBNull.Value : value));
 				}
 				string key = table.PrimaryKeyColl[0];
 				if (insert)
 				{
 					command.CommandText = "INSERT INTO " + table.Name + (columns.Count == 0 ? " DEFAULT VALUES"
 						: " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", parameters) + ")") + " RETURNING " + key;
-					result += SetDataValue(key, ReadValue(command.ExecuteReader(), table.Columns[key].DataType));
+					using (SqliteDataReader reader = command.ExecuteReader())
+					{
+						reader.Read();
+						result += SetDataValue(key, ReadValue(reader, 0, table.Columns[key].DataType));
+					}
 				}
 				else
 				{
@@ -342,15 +345,6 @@ namespace Welririx.Core.Business
 			});
 		}
 
-		private static object ReadValue(SqliteDataReader reader, string dataType)
-		{
-			using (reader)
-			{
-				reader.Read();
-				return ReadValue(reader, 0, dataType);
-			}
-		}
-
 		private static object ReadValue(SqliteDataReader reader, int i, string dataType)
 		{
 			bool isNull = reader.IsDBNull(i);
@@ -368,11 +362,16 @@ namespace Welririx.Core.Business
 		{
 			List<string> filter = new List<string>();
 			foreach (string key in table.PrimaryKeyColl)
-			{
-				filter.Add(key + " = @k" + filter.Count);
-				command.Parameters.AddWithValue("@k" + (filter.Count - 1), GetDataValue(key));
-			}
+				filter.Add(key + " = " + Parameter(command, GetDataValue(key)));
 			return string.Join(" AND ", filter);
+		}
+
+		/// <summary>Adds the value to the command as its next parameter and gives the parameter's name.</summary>
+		internal static string Parameter(SqliteCommand command, object value)
+		{
+			string name = "@p" + command.Parameters.Count;
+			command.Parameters.AddWithValue(name, value);
+			return name;
 		}
 
 		private Result RowResult(int rows, SchemaTable table)

@@ -71,16 +71,13 @@ namespace Welririx.Core.Business
 						}
 						if (found == null)
 							return result + UnknownCommonID(operative.CommonID);
-						filter.Add(found.Name + " = @f" + filter.Count);
-						command.Parameters.AddWithValue("@f" + (filter.Count - 1), operative.Value);
+						filter.Add(found.Name + " = " + Parameter(command, operative.Value));
 					}
 					foreach (DBRef key in KeyColumns)
 					{
 						object value = GetDataValue(key.ColumnName);
-						if (IsEmptyValue(value))
-							continue;
-						filter.Add(key.ColumnName + " = @f" + filter.Count);
-						command.Parameters.AddWithValue("@f" + (filter.Count - 1), value);
+						if (!IsEmptyValue(value))
+							filter.Add(key.ColumnName + " = " + Parameter(command, value));
 					}
 					command.CommandText = "SELECT " + string.Join(", ", table.Columns.Keys) + " FROM " + table.Name
 						+ (filter.Count == 0 ? "" : " WHERE " + string.Join(" AND ", filter))
