@@ -84,7 +84,7 @@ namespace Welririx.GIS
 			public override int GetColumnIndex(string name)
 			{
 				int iIndex = -1;
-				switch(name.ToUpper())
+				switch(name.ToUpperInvariant())
 				{
 					case "ADDBY":
 					{
@@ -1444,7 +1444,7 @@ namespace Welririx.GIS
 		public override object GetDataValue(string name)
 		{
 			object returnValue;
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "ADDBY":
 				{
@@ -2248,7 +2248,7 @@ namespace Welririx.GIS
 		public override Welririx.Core.Result SetDataValue(string name, object value)
 		{
 			Welririx.Core.Result sysResult = Welririx.Core.Result.Success;
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "ADDBY":
 				{

@@ -135,7 +135,7 @@ namespace Welririx.GIS
 			{
 				object val = null;
 
-				string sUpper = name.ToUpper();
+				string sUpper = name.ToUpperInvariant();
 				{
 					switch (sUpper)
 					{
@@ -180,7 +180,7 @@ namespace Welririx.GIS
 			public override Result SetDataValue(string name, object value)
 			{
 				Result result = Welririx.Core.Result.Success;
-				string sUpper = name.ToUpper();
+				string sUpper = name.ToUpperInvariant();
 				{
 					switch (sUpper)
 					{

@@ -170,7 +170,7 @@ namespace Welririx.GIS
 
 			object obj = null;
 
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "ADDBY":
 					if(CanAutoLoad(name)) { LoadByKey(); }
@@ -354,7 +354,7 @@ namespace Welririx.GIS
 		{
 			Result oResult = Result.Success;
 
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "ADDBY":
                     if (CanAutoLoad(name)) { LoadByKey(); }
@@ -615,7 +615,7 @@ namespace Welririx.GIS
             {
                 int iIndex = -1;
 
-                switch (name.ToUpper())
+                switch (name.ToUpperInvariant())
                 {
                     case "ADDBY":
                         iIndex = 0;

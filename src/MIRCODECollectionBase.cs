@@ -118,7 +118,7 @@ namespace Welririx.GIS
 
 			object obj = null;
 
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "MIRCODEKEY":
                     obj = _mIRCODEBaseData.MIRCODEKEY;
@@ -160,7 +160,7 @@ namespace Welririx.GIS
 		{
 			Result oResult = Result.Success;
 
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
 			{
 				case "MIRCODEKEY":
 					if(value is System.Int32)

@@ -280,7 +280,7 @@ namespace Welririx.GIS
 		public override object GetDataValue(string name) 
 		{
 			object Value = null;
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
   			{
 				case "MIRCOMPKEY": 
 				{
@@ -321,7 +321,7 @@ namespace Welririx.GIS
 		public override Result SetDataValue(string name, object value)
 		{
 			Result info = Result.Success;
-			switch(name.ToUpper())
+			switch(name.ToUpperInvariant())
   			{
 				case "MIRCOMPKEY": 
 				{

@@ -700,7 +700,7 @@ namespace Welririx.GIS
     public override System.Object GetDataValue(System.String name)
     {
       System.Object oValue = null;
-      switch(name.ToUpper())
+      switch(name.ToUpperInvariant())
       {
         default:
         {
@@ -1187,7 +1187,7 @@ namespace Welririx.GIS
     {
       Result result = Result.Success;
 
-      switch(name.ToUpper())
+      switch(name.ToUpperInvariant())
       {
         default:
         {
@@ -1798,7 +1798,7 @@ namespace Welririx.GIS
   		public override int GetColumnIndex(string name)
     	{
         int index = -1;
-	   	  switch(name.ToUpper())
+	   	  switch(name.ToUpperInvariant())
 	      { 
           case "ADDBY":
           {

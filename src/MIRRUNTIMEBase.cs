@@ -350,7 +350,7 @@ namespace Welririx.GIS
 		public override object  GetDataValue(string name)
 		{
 			object oObj = null;
-			switch (name.ToUpper())
+			switch (name.ToUpperInvariant())
 			{
 				case "ADDBY" :
 					if (base.CanAutoLoad(name))
@@ -602,7 +602,7 @@ namespace Welririx.GIS
 		public override Result SetDataValue(string name, object value)
 		{
 			Result oResult = Result.Success;
-			switch (name.ToUpper()) 
+			switch (name.ToUpperInvariant()) 
 			{ 
 				case "ADDBY":
 					if (base.CanAutoLoad(name))
@@ -897,7 +897,7 @@ namespace Welririx.GIS
 			{
 				Int32 iResult = -1;
 				
-				switch (name.ToUpper())
+				switch (name.ToUpperInvariant())
 				{
 					case "ADDBY":
 						iResult = 0;

@@ -107,7 +107,7 @@ namespace Welririx.GIS
         public override object GetDataValue(string name)
         {
             object retVal = null;
-            switch (name.ToUpper())
+            switch (name.ToUpperInvariant())
             {
 				case ("MIRRUNTIMEKEY"):
 					retVal = this._mIRRUNTIMEBaseData.MIRRUNTIMEKEY;
@@ -133,7 +133,7 @@ namespace Welririx.GIS
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            switch (name.ToUpper())
+            switch (name.ToUpperInvariant())
             {
 				case ("MIRRUNTIMEKEY"):
 					if (value is int)

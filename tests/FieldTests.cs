@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -27,6 +28,19 @@ namespace Welririx.GIS.Tests
 			Result wrongKey = codes.SetDataValue("MIRCODEKEY", "4");
 			Assert.Contains("28011", wrongKey.ToString());
 			Assert.Equal(3, codes.GetDataValue("MIRCODEKEY"));
+
+			// A column name in any case is found under every culture, the Turkish dotted/dotless i included.
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+			try
+			{
+				Ok(comp.SetDataValue("featureid", 9));
+				Assert.Equal(9, comp.GetDataValue("featureid"));
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 		}
 
 		public static IEnumerable<object[]> Tables()
