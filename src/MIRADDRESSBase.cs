@@ -742,15 +742,15 @@ namespace Welririx.GIS
 			}
 			set
 			{
+				bool bNotifyParent = false;
 				bool bChanged = false;
-				bool bIsValidChanged = false;
 				if(_mIRADDRESSBaseData.MIRADDRESSKEY != value)
 				{
 					_mIRADDRESSBaseData.SetDirty("MIRADDRESSKEY");
-					bIsValidChanged = true;
+					bChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bChanged = true;
+					bNotifyParent = true;
 				}
 				if ( IsEmptyValue(value) ) 
 				{
@@ -762,11 +762,11 @@ namespace Welririx.GIS
 					_mIRADDRESSBaseData.SetNotNull("MIRADDRESSKEY");
 					_mIRADDRESSBaseData.MIRADDRESSKEY = value;
 				}
-				if(bChanged)
+				if(bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if(bIsValidChanged)
+				if(bChanged)
 				{
 					InternalOnPropertyChanged("MIRADDRESSKEY", _mIRADDRESSBaseData.MIRADDRESSKEY);
 				}

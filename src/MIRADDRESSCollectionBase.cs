@@ -74,7 +74,7 @@ namespace Welririx.GIS
 				} //get
 				set
 				{
-					bool bEvent = false;
+					bool bNotifyParent = false;
 					bool bChanged = false;
 					if (_mIRADDRESSBaseData.MIRADDRESSKEY != value)
 					{
@@ -82,7 +82,7 @@ namespace Welririx.GIS
 						bChanged = true;
 						IsValid = false;
 						IsLoaded = false;
-						bEvent = true;
+						bNotifyParent = true;
 					}
 					
 					if (Component.IsEmptyValue(value))
@@ -95,7 +95,7 @@ namespace Welririx.GIS
 						_mIRADDRESSBaseData.SetNotNull("MIRADDRESSKEY");
 						_mIRADDRESSBaseData.MIRADDRESSKEY = value;
 					} //endif
-					if (bEvent)
+					if (bNotifyParent)
 					{
 						NotifyParent();
 					}

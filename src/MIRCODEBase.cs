@@ -59,11 +59,11 @@ namespace Welririx.GIS
 			set
 			{
                 if (CanAutoLoad("CODE")) { LoadByKey(); }
-				bool bChange = false;
+				bool bChanged = false;
 				if(_mIRCODEBaseData.CODE != value)
 				{
 					_mIRCODEBaseData.SetDirty("CODE");
-					bChange = true;
+					bChanged = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -75,7 +75,7 @@ namespace Welririx.GIS
 					_mIRCODEBaseData.SetNotNull("CODE");
 					_mIRCODEBaseData.CODE = value;
 				}
-				if(bChange) {InternalOnPropertyChanged("CODE", _mIRCODEBaseData.CODE);}
+				if(bChanged) {InternalOnPropertyChanged("CODE", _mIRCODEBaseData.CODE);}
             }
 		}
 
@@ -90,7 +90,7 @@ namespace Welririx.GIS
 			}
 			set
 			{
-				bool bChange = false;
+				bool bNotifyParent = false;
 				bool bChanged = false;
 				if(_mIRCODEBaseData.MIRCODEKEY != value)
 				{
@@ -98,7 +98,7 @@ namespace Welririx.GIS
 					bChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bChange = true;
+					bNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -110,7 +110,7 @@ namespace Welririx.GIS
 					_mIRCODEBaseData.SetNotNull("MIRCODEKEY");
 					_mIRCODEBaseData.MIRCODEKEY = value;
 				}
-				if(bChange){NotifyParent();}
+				if(bNotifyParent){NotifyParent();}
 				if(bChanged) {InternalOnPropertyChanged("MIRCODEKEY", _mIRCODEBaseData.MIRCODEKEY);}
 			}
 		}

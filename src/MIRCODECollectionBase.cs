@@ -58,7 +58,7 @@ namespace Welririx.GIS
 			}
 			set
 			{
-				bool bChange = false;
+				bool bNotifyParent = false;
 				bool bChanged = false;
 				if(_mIRCODEBaseData.MIRCODEKEY != value)
 				{
@@ -66,7 +66,7 @@ namespace Welririx.GIS
 					bChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					bChange = true;
+					bNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -78,7 +78,7 @@ namespace Welririx.GIS
 					_mIRCODEBaseData.SetNotNull("MIRCODEKEY");
 					_mIRCODEBaseData.MIRCODEKEY = value;
 				}
-				if(bChange){NotifyParent();}
+				if(bNotifyParent){NotifyParent();}
 				if(bChanged) {InternalOnPropertyChanged("MIRCODEKEY", _mIRCODEBaseData.MIRCODEKEY);}
 			}
 		}

@@ -185,18 +185,18 @@ namespace Welririx.GIS
 			}
 			set 
 			{
-				bool bPropertyChanged = false;
 				bool bNotifyParent = false;
+				bool bPropertyChanged = false;
 				
 				
 				if (_mIRRUNTIMEBaseData.MIRRUNTIMEKEY != value)
 				{
 					_mIRRUNTIMEBaseData.SetDirty("MIRRUNTIMEKEY");
-					bNotifyParent = true;
+					bPropertyChanged = true;
 					
 					base.IsValid = false;
 					base.IsLoaded = false;
-					bPropertyChanged = true;
+					bNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -209,11 +209,11 @@ namespace Welririx.GIS
 					_mIRRUNTIMEBaseData.SetNotNull("MIRRUNTIMEKEY");
 					_mIRRUNTIMEBaseData.MIRRUNTIMEKEY = value;
 				}
-				if (bPropertyChanged)
+				if (bNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (bNotifyParent)
+				if (bPropertyChanged)
 				{
 					InternalOnPropertyChanged("MIRRUNTIMEKEY", _mIRRUNTIMEBaseData.MIRRUNTIMEKEY);
 				}

@@ -56,11 +56,11 @@ namespace Welririx.GIS
 			set
 			{
                 bool notifyParent = false;
-                bool notifyChildren = false;
+                bool raisePropertyChanged = false;
 					if (this._mIRRUNTIMEBaseData.MIRRUNTIMEKEY != value)
 					{
                         this._mIRRUNTIMEBaseData.SetDirty("MIRRUNTIMEKEY");
-                        notifyChildren = true;
+                        raisePropertyChanged = true;
 						this.IsValid = false;
 						this.IsLoaded = false;
 						notifyParent = true;
@@ -81,7 +81,7 @@ namespace Welririx.GIS
                     if (notifyParent) NotifyParent();
 
 				
-				if (notifyChildren)
+				if (raisePropertyChanged)
 					InternalOnPropertyChanged("MIRRUNTIMEKEY", this._mIRRUNTIMEBaseData.MIRRUNTIMEKEY);
 			}
 		}
