@@ -140,7 +140,6 @@ namespace Welririx.GIS
         protected override Result CheckAllRequired()
         {
             Result oAllRequiredCheckResult = Result.Success;
-            Result oLocalResult = Result.Success;
 
             oAllRequiredCheckResult = base.CheckAllRequired();
 
@@ -150,7 +149,6 @@ namespace Welririx.GIS
         protected override Result CheckChildrenInDatabase()
         {
             Result oChildrenInDatabaseResult = Result.Success;
-            Result oLocalResult = Result.Success;
 
             oChildrenInDatabaseResult = base.CheckChildrenInDatabase();
 

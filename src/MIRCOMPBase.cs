@@ -678,7 +678,6 @@ namespace Welririx.GIS
     protected override Result CheckAllRequired()
     {
       Result result = Result.Success;
-      Result subResult = Result.Success;
       result = base.CheckAllRequired();
       return result; 
     }
@@ -687,7 +686,6 @@ namespace Welririx.GIS
     protected override Result CheckChildrenInDatabase()
     {
       Result result = Result.Success;
-      Result subResult = Result.Success;
       result = base.CheckChildrenInDatabase();
       return result; 
     }

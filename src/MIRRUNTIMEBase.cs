@@ -450,9 +450,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"V";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"30");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 30;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"";
 						
 						
@@ -464,9 +464,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"T";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"0");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 0;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"GETDATE()";
 						
 						
@@ -478,9 +478,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"I";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"0");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 0;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"-1";
 						
 						
@@ -492,9 +492,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"V";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"1");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 1;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"N";
 						
 						
@@ -506,9 +506,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"V";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"30");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 30;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"";
 						
 						
@@ -520,9 +520,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"T";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"0");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 0;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"";
 						
 						
@@ -534,9 +534,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"I";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"0");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 0;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"";
 						
 						
@@ -552,9 +552,9 @@ namespace Welririx.GIS
 						oPropSchema.DataType = @"I";
 						oPropSchema.ParentObject = oTable;
 						
-						oPropSchema.Length = Int16.Parse(@"0");
-						oPropSchema.UseSearchOrder = Int16.Parse(@"0");
-						oPropSchema.ShowSearchOrder = Int16.Parse(@"0");
+						oPropSchema.Length = 0;
+						oPropSchema.UseSearchOrder = 0;
+						oPropSchema.ShowSearchOrder = 0;
 						oPropSchema.DefaultValue = @"0";
 						
 						
