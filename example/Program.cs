@@ -9,7 +9,7 @@ namespace Welririx.GIS.Example
 {
 	/// <summary>
 	/// Does the host's part: opens a session on a database file, creates the tables that are
-	/// missing, runs each job once through monikers and prints what came back.
+	/// missing, runs each operation once through monikers and prints what came back.
 	/// </summary>
 	public static class Program
 	{

@@ -47,7 +47,7 @@ namespace Welririx.GIS
 		#region Property Getters and Setters
 
 		/// <summary>
-		/// Interchange utility Code.  Corresponds to property "CodeCodes".
+		/// Interchange utility Code.  Corresponds to property "Code".
 		/// </summary>
 		public virtual string Code
 		{
