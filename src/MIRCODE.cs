@@ -77,7 +77,7 @@ namespace Welririx.GIS
                     oAddResult = oAddResult.Add(RollBackTransaction(AddSavePoint));
                     // The rollback result is merged before the exception result, so a caller sees
                     // both a failed rollback and the original error.
-                    oAddResult = oAddResult.Add(new Result(2031L, ResultSeverity.ERROR, oException));
+                    oAddResult = oAddResult.Add(new Result(2031L, ResultSeverity.Error, oException));
                 }
             }
 
@@ -115,7 +115,7 @@ namespace Welririx.GIS
                     // An exception from UpdateInternal rolls back and adds error 2032, matching
                     // 2031 for add and 2033 for delete.
                     oUpdateResult = oUpdateResult.Add(RollBackTransaction(UpdateSavePoint));
-                    oUpdateResult = oUpdateResult.Add(new Result(2032L, ResultSeverity.ERROR, oException));
+                    oUpdateResult = oUpdateResult.Add(new Result(2032L, ResultSeverity.Error, oException));
                 }
             }
 
@@ -154,7 +154,7 @@ namespace Welririx.GIS
                     // The rollback is attempted before recording the exception, so the delete is
                     // undone even when error reporting follows.
                     oDeleteResult = oDeleteResult.Add(RollBackTransaction(DeleteSavePoint));
-                    oDeleteResult = oDeleteResult.Add(new Result(2033L, ResultSeverity.ERROR, oException));
+                    oDeleteResult = oDeleteResult.Add(new Result(2033L, ResultSeverity.Error, oException));
                 }
             }
 

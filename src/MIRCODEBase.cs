@@ -236,7 +236,7 @@ namespace Welririx.GIS
 						oTable.ProductFamily = "GIS";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.GIS.MIRCODE";
-						oTable.TableType = TableType.TABLE;
+						oTable.TableType = TableType.Table;
 						SchemaColumn oSchemaColumnADDBY = new SchemaColumn();
 						oSchemaColumnADDBY.Name = "ADDBY";
 						oSchemaColumnADDBY.CommonID = "AddedBy";
@@ -376,7 +376,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 
@@ -412,7 +412,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 
@@ -448,7 +448,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 
@@ -486,7 +486,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 
@@ -522,7 +522,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 
@@ -558,7 +558,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 

@@ -186,7 +186,7 @@ namespace Welririx.GIS
 					else
 					{
 						oResult = new Result(28011L, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							LoadLocalString
 							(
 							"Component_ErrorInvalidValue", 

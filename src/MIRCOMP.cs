@@ -262,7 +262,7 @@ namespace Welririx.GIS
 		/// This method gets the underlying data object. It's a artificial data object used for ease of code generation.
 		/// Developers should not use this object directly in their code. This object is for internal use of the component only.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.I)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -12,7 +12,6 @@ namespace Welririx.Core.Attributes
 			Restricted,
 			Internal,
 			UIRender,
-			I,
 			DEVELOPER,
 			AssemblyOnly,
 			Hidden

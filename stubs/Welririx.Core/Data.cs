@@ -6,7 +6,6 @@ namespace Welririx.Core.Data
 	public enum TableType
 	{
 		REF,
-		TABLE,
 		Table,
 		NormalType
 	}

@@ -8,7 +8,6 @@ namespace Welririx.Core
 	public enum ResultSeverity
 	{
 		Error,
-		ERROR,
 		Critical
 	}
 
